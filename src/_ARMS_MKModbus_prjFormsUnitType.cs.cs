@@ -1,0 +1,3 @@
+namespace Pulse_US_v_1_0
+{
+}
