@@ -131,6 +131,7 @@ namespace Pulse_US_v_1_0.Tests
         }
 
         public string Status { get { return Ui(() => Get<ToolStripItem>("tssl_DeviceStatus").Text); } }
+        public string LastError { get { return Ui(() => Get<ToolStripItem>("tssl_LastError").Text); } }
 
         public bool Shown(string control)
         {
