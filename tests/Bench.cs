@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -24,7 +25,6 @@ namespace Pulse_US_v_1_0.Tests
         string State { get { return Path.Combine(Dir, "device.state"); } }
         readonly Process device;
         public frmDeviceModbus Form;
-        Thread ui;
 
         public Bench(string deviceArgs = "")
         {
@@ -90,15 +90,30 @@ namespace Pulse_US_v_1_0.Tests
         }
 
         // ----- the program's window
+        // Every window of the test run lives on one UI thread: Mono binds WinForms' synchronization
+        // context, through which the background worker reports, to the first thread that uses it.
+        static readonly BlockingCollection<string[]> starts = new BlockingCollection<string[]>();
+        static readonly AutoResetEvent ended = new AutoResetEvent(false);
+        static Thread ui;
+
         /// <summary>Starts the program as a user does, with its command line, and waits for its window.</summary>
         public void Start(params string[] args)
         {
-            if (args.Length == 0)
-                args = new[] { Link };
-            Assembly program = typeof(frmDeviceModbus).Assembly;
-            ui = new Thread(() => program.EntryPoint.Invoke(null, new object[] { args }));
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
+            if (ui == null)
+            {
+                Assembly program = typeof(frmDeviceModbus).Assembly;
+                ui = new Thread(() =>
+                {
+                    foreach (string[] a in starts.GetConsumingEnumerable())
+                    {
+                        program.EntryPoint.Invoke(null, new object[] { a });
+                        ended.Set();
+                    }
+                }) { IsBackground = true };
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+            }
+            starts.Add(args.Length == 0 ? new[] { Link } : args);
             Until(() => (Form = Application.OpenForms.OfType<frmDeviceModbus>().FirstOrDefault()) != null
                         && Form.IsHandleCreated, "window created");
             // Load ends with the settings read, which the status bar tells either way.
@@ -133,9 +148,14 @@ namespace Pulse_US_v_1_0.Tests
         public string Status { get { return Ui(() => Get<ToolStripItem>("tssl_DeviceStatus").Text); } }
         public string LastError { get { return Ui(() => Get<ToolStripItem>("tssl_LastError").Text); } }
 
-        public bool Shown(string control)
+        public bool Shown(string name)
         {
-            return Ui(() => Get<Control>(control).Visible);
+            return Ui(() =>
+            {
+                object o = Get<object>(name);
+                var item = o as ToolStripItem;
+                return item != null ? item.Visible : ((Control)o).Visible;
+            });
         }
 
         /// <summary>
@@ -205,10 +225,10 @@ namespace Pulse_US_v_1_0.Tests
 
         public void Close()
         {
-            if (Form != null && ui.IsAlive)
-                Ui(() => Form.Close());
-            if (ui != null)
-                Assert.True(ui.Join(10000), "the program did not end");
+            if (Form == null || Form.IsDisposed)
+                return;
+            Ui(() => Form.Close());
+            Assert.True(ended.WaitOne(10000), "the program did not end");
         }
 
         public void Dispose()
