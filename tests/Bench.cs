@@ -16,7 +16,7 @@ namespace Pulse_US_v_1_0.Tests
 {
     /// <summary>
     /// The device stand-in on a pseudo-terminal and, once Start is called, the program's window
-    /// started by the program's own Main on a UI thread of its own.
+    /// started by the program's own Main on the test run's UI thread.
     /// </summary>
     public sealed class Bench : IDisposable
     {
@@ -62,7 +62,12 @@ namespace Pulse_US_v_1_0.Tests
             return d;
         }
 
-        public ushort[] Holding { get { return ReadState()["holding"].Split(' ').Select(ushort.Parse).ToArray(); } }
+        public ushort[] Holding { get { return HoldingOf(ReadState()); } }
+
+        static ushort[] HoldingOf(Dictionary<string, string> state)
+        {
+            return state["holding"].Split(' ').Select(ushort.Parse).ToArray();
+        }
         public int Alarms { get { return int.Parse(ReadState()["alarms"]); } }
         public string Coils { get { return ReadState()["coils"]; } }
 
@@ -76,7 +81,7 @@ namespace Pulse_US_v_1_0.Tests
         public void SetDevice(Action<ushort[]> holding, int? alarms = null)
         {
             var d = ReadState();
-            ushort[] h = Holding;
+            ushort[] h = HoldingOf(d);
             holding(h);
             string text = "holding " + string.Join(" ", h) + "\nraw " + d["raw"] + "\nalarms " + (alarms ?? int.Parse(d["alarms"])) + "\ncoils " + d["coils"] + "\n";
             File.WriteAllText(State + ".new", text);
