@@ -114,7 +114,7 @@ class Device:
         return True
 
     def answer(self, frame):
-        """The reply PDU (without address and CRC) to a request PDU, or None to stay silent."""
+        """The reply PDU (without address and CRC) to a request PDU."""
         func = frame[0]
         start, count = struct.unpack('>HH', frame[1:5])
         if func in (3, 4):
@@ -177,11 +177,9 @@ def main():
                 if device.state:
                     device.load()
                 if crc16(frame[:-2]) == struct.unpack('<H', frame[-2:])[0] and frame[0] == device.holding[0]:
-                    reply = device.answer(frame[1:-2])
-                    if reply is not None:
-                        reply = bytes([frame[0]]) + reply
-                        os.write(master, reply + struct.pack('<H', crc16(reply)))
-                        device.save()
+                    reply = bytes([frame[0]]) + device.answer(frame[1:-2])
+                    os.write(master, reply + struct.pack('<H', crc16(reply)))
+                    device.save()
                 n = frame_length(buf)
     finally:
         if os.path.islink(a.link):
