@@ -289,10 +289,8 @@ namespace Pulse_US_v_1_0
                     }
                     else
                     {
-                        // An exception reply only sets the status text. The return value stays
-                        // true.
                         modbusExceptionStr(_recieveFrame[2]);
-                        return true;
+                        return false;
                     }
                 }
                 else
@@ -344,7 +342,7 @@ namespace Pulse_US_v_1_0
                     else
                     {
                         modbusExceptionStr(_recieveFrame[2]);
-                        return true;
+                        return false;
                     }
                 }
                 else
@@ -411,7 +409,7 @@ namespace Pulse_US_v_1_0
                     else
                     {
                         modbusExceptionStr(_recieveFrame[2]);
-                        return true;
+                        return false;
                     }
                 }
                 else
@@ -501,7 +499,7 @@ namespace Pulse_US_v_1_0
                     else
                     {
                         modbusExceptionStr(_recieveFrame[2]);
-                        return true;
+                        return false;
                     }
                 }
                 else

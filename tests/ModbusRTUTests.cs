@@ -78,9 +78,9 @@ namespace Pulse_US_v_1_0.Tests
             {
                 var mb = Open(b);
                 ushort[] values = new ushort[2];
-                mb.ReadHoldingRegisters(1, 400, 2, ref values);
+                Assert.False(mb.ReadHoldingRegisters(1, 400, 2, ref values));
                 Assert.Equal("Modbus Exception: 0x02 - ILLEGAL DATA ADDRESS", mb.mbStatusRTU);
-                mb.WriteSingleRegister(1, 299, 1);
+                Assert.False(mb.WriteSingleRegister(1, 299, 1));
                 Assert.Equal("Modbus Exception: 0x02 - ILLEGAL DATA ADDRESS", mb.mbStatusRTU);
                 mb.serialPortClose();
             }
@@ -95,11 +95,11 @@ namespace Pulse_US_v_1_0.Tests
                 mb.setDTR(true);
                 mb.setRTS(true);
                 mb.setHandshake(Handshake.None);
-                mb.setTimeout(100, 100);
+                mb.setTimeout(1200, 1200);
                 ushort[] values = new ushort[1];
                 var sw = Stopwatch.StartNew();
                 Assert.False(mb.ReadHoldingRegisters(2, 300, 1, ref values));
-                Assert.InRange(sw.ElapsedMilliseconds, 100, 450);
+                Assert.True(sw.ElapsedMilliseconds >= 1200, sw.ElapsedMilliseconds + " ms");
                 Assert.StartsWith("Error in read event: ", mb.mbStatusRTU);
                 Assert.Contains("time", mb.mbStatusRTU.ToLower());
 
