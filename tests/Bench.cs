@@ -150,6 +150,11 @@ namespace Pulse_US_v_1_0.Tests
             return Ui(() => Get<NumericUpDown>(nud).Value);
         }
 
+        public void Set(string nud, decimal value)
+        {
+            Ui(() => Get<NumericUpDown>(nud).Value = value);
+        }
+
         public string Status { get { return Ui(() => Get<ToolStripItem>("tssl_DeviceStatus").Text); } }
         public string LastError { get { return Ui(() => Get<ToolStripItem>("tssl_LastError").Text); } }
 

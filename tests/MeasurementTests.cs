@@ -27,11 +27,6 @@ namespace Pulse_US_v_1_0.Tests
             Bench.Until(() => b.Text(label) == F3(value), label + " = " + F3(value) + ", is " + b.Text(label));
         }
 
-        static void Set(Bench b, string nud, decimal value)
-        {
-            b.Ui(() => b.Get<NumericUpDown>(nud).Value = value);
-        }
-
         [Fact]
         public void Polling_ShowsMeasurementsAndAlarms_UntilTheTabIsLeft()
         {
@@ -96,13 +91,13 @@ namespace Pulse_US_v_1_0.Tests
 
                 b.Click("tsb_Polling");
                 UntilShows(b, "lbl_ActualValue_U", 230f);
-                Set(b, "nud_VRef", 220);
+                b.Set("nud_VRef", 220);
                 b.Press("btn_CalSlopeValue_U");
                 Assert.Equal(220f / 230f, b.Float(338), 5);
                 UntilShows(b, "lbl_ActualValue_U", 220f);
 
                 UntilShows(b, "lbl_PulseValue_U", 2.3f);
-                Set(b, "nud_VPulse", 2);
+                b.Set("nud_VPulse", 2);
                 b.Press("btn_CalPulseValue_U");
                 Assert.Equal(2f / 2.3f, b.Float(340), 5);
                 UntilShows(b, "lbl_PulseValue_U", 2f);
@@ -119,7 +114,7 @@ namespace Pulse_US_v_1_0.Tests
                     Assert.False(b.Shown(manual.Button));
                     b.Ui(() => b.Get<CheckBox>(manual.Check).Checked = true);
                     Assert.True(b.Shown(manual.Button) && b.Ui(() => b.Get<Control>(manual.Nud).Enabled));
-                    Set(b, manual.Nud, 1.375m);
+                    b.Set(manual.Nud, 1.375m);
                     b.Press(manual.Button);
                     Assert.Equal(1.375f, b.Float(manual.Reg));
                 }
@@ -134,13 +129,13 @@ namespace Pulse_US_v_1_0.Tests
                 b.Start();
                 Poll(b, 2);
                 UntilShows(b, "lbl_Value_UAB_1", 110f);
-                Set(b, "nud_SkewRef", 100);
+                b.Set("nud_SkewRef", 100);
                 b.Press("btn_CalSlopeValue_Skew");
                 Assert.Equal(100f / 110f, b.Float(344), 5);
                 UntilShows(b, "lbl_Value_UAB_1", 100f);
 
                 b.Ui(() => b.Get<CheckBox>("chbx_CalSlope_Skew").Checked = true);
-                Set(b, "nud_CalSlopeSkew", 1.25m);
+                b.Set("nud_CalSlopeSkew", 1.25m);
                 b.Press("btn_CalSlope_Skew");
                 Assert.Equal(1.25f, b.Float(344));
             }

@@ -12,11 +12,6 @@ namespace Pulse_US_v_1_0.Tests
             "nud_MaxPulsePerc_U_On", "nud_MaxPulsePerc_U_Off", "nud_MaxSkew_On", "nud_MaxSkew_Off",
             "nud_Min_U_Delay", "nud_Max_U_Delay", "nud_Pulse_U_Delay", "nud_Skew_Delay", "nud_AlarmOff_Delay" };
 
-        static void Set(Bench b, string nud, decimal value)
-        {
-            b.Ui(() => b.Get<NumericUpDown>(nud).Value = value);
-        }
-
         static void Select(Bench b, string combo, int index)
         {
             b.Ui(() => b.Get<ComboBox>(combo).SelectedIndex = index);
@@ -79,15 +74,15 @@ namespace Pulse_US_v_1_0.Tests
                 Select(b, "cbbx_COMBaudRate", 5);
                 Select(b, "cbbx_COMFormat", 1);
                 for (int i = 0; i < Floats.Length; i++)
-                    Set(b, Floats[i], 20.5m + i);
-                Set(b, "nud_TimePulseMeas", 900);
-                Set(b, "nud_CalOffsetValue_U", -2.25m);
-                Set(b, "nud_CalSlopeValue_U", 1.5m);
-                Set(b, "nud_CalPulse_U", 0.5m);
-                Set(b, "nud_CalSlopeSkew", 1.75m);
-                Set(b, "nud_QtyCells_AB_1", 40);
-                Set(b, "nud_QtyCells_AB_2", 41);
-                Set(b, "nud_MBAddr", 9);
+                    b.Set(Floats[i], 20.5m + i);
+                b.Set("nud_TimePulseMeas", 900);
+                b.Set("nud_CalOffsetValue_U", -2.25m);
+                b.Set("nud_CalSlopeValue_U", 1.5m);
+                b.Set("nud_CalPulse_U", 0.5m);
+                b.Set("nud_CalSlopeSkew", 1.75m);
+                b.Set("nud_QtyCells_AB_1", 40);
+                b.Set("nud_QtyCells_AB_2", 41);
+                b.Set("nud_MBAddr", 9);
                 b.Click("tsb_WriteSet");
 
                 ushort[] h = b.Holding;
@@ -137,13 +132,13 @@ namespace Pulse_US_v_1_0.Tests
             {
                 b.Start();
                 string file = Path.Combine(b.Dir, "settings.rkns");
-                Set(b, "nud_MBAddr", 12);
+                b.Set("nud_MBAddr", 12);
                 Select(b, "cbbx_COMBaudRate", 2);
                 Select(b, "cbbx_COMFormat", 3);
                 Select(b, "cbbx_VoltageRange", 0);
                 for (int i = 0; i < Floats.Length; i++)
-                    Set(b, Floats[i], 30.125m + i);
-                Set(b, "nud_TimePulseMeas", 1200);
+                    b.Set(Floats[i], 30.125m + i);
+                b.Set("nud_TimePulseMeas", 1200);
                 b.Click("tsb_SaveCfgFile", file);
                 Assert.StartsWith("RKNS_v_1_0\r\n12\r\n2\r\n3\r\n0\r\nReserved\r\n", File.ReadAllText(file));
 
@@ -178,14 +173,14 @@ namespace Pulse_US_v_1_0.Tests
                 b.Click("tsb_ReadSet");
                 Assert.True(b.Shown("lbl_HandReset"));
 
-                Set(b, "nud_AlarmOff_Delay", 2);
+                b.Set("nud_AlarmOff_Delay", 2);
                 Assert.False(b.Shown("lbl_HandReset"));
-                Set(b, "nud_AlarmOff_Delay", 0);
+                b.Set("nud_AlarmOff_Delay", 0);
                 Assert.True(b.Shown("lbl_HandReset"));
 
                 string file = Path.Combine(b.Dir, "zero.rkns");
                 b.Click("tsb_SaveCfgFile", file);
-                Set(b, "nud_AlarmOff_Delay", 3);
+                b.Set("nud_AlarmOff_Delay", 3);
                 b.Click("tsb_OpenCfgFile", file);
                 Assert.True(b.Shown("lbl_HandReset"));
             }
