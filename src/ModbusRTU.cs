@@ -206,7 +206,9 @@ namespace Pulse_US_v_1_0
             byte[] CRC = new byte[2];
             GetCRC(response, ref CRC);
             // The CRC is computed over the full length of the buffer the caller sized for the
-            // expected reply.
+            // expected reply. A 5-byte exception reply checks the same: every caller passes a new
+            // buffer, so the bytes after the reply are zero, and the CRC over a frame followed by
+            // its own CRC is zero and stays zero over zero bytes, as the last two bytes are.
             if ((CRC[0] == response[response.Length - 2]) && (CRC[1] == response[response.Length - 1]))
                 return true;
             else
