@@ -684,7 +684,7 @@ namespace Pulse_US_v_1_0
         /// <summary>
         /// Writes command 1 to CMD_REG (335) and lets the device work out the offset itself.
         /// Polling is stopped, with a one-second wait so a pending read can finish first, then the
-        /// result is read back.
+        /// result is read back and polling resumes if it was on.
         /// </summary>
         private void btn_CalOffsetValue_U_Click(object sender, EventArgs e)
         {
@@ -704,7 +704,7 @@ namespace Pulse_US_v_1_0
             }
             finally
             {
-                tmr_Polling.Enabled = true;
+                tmr_Polling.Enabled = tsb_Polling.Checked;
                 btn_CalOffsetValue_U.Enabled = true;
             }
         }
@@ -739,8 +739,13 @@ namespace Pulse_US_v_1_0
                 float ftmp, fref, f2;
                 fref = Convert.ToSingle(nud_VRef.Value);
                 // Parses the display text, which is in "F3" format under the current culture; a
-                // zero reading gives a divide by zero that turns into an infinite slope.
+                // zero reading is refused, as it would give an infinite slope.
                 ftmp = Convert.ToSingle(lbl_ActualValue_U.Text);
+                if (ftmp == 0)
+                {
+                    MessageBox.Show("Измеренное значение равно нулю");
+                    return;
+                }
                 f2 = Convert.ToSingle(nud_CalSlopeValue_U.Value);
                 ftmp = ftmp / f2;
                 mConv.FloatToMBRegs_Ref(fref / ftmp, ref wBuf[n++], ref wBuf[n++]);
@@ -787,6 +792,11 @@ namespace Pulse_US_v_1_0
                 float ftmp, fref, f2;
                 fref = Convert.ToSingle(nud_VPulse.Value);
                 ftmp = Convert.ToSingle(lbl_PulseValue_U.Text);
+                if (ftmp == 0)
+                {
+                    MessageBox.Show("Измеренное значение равно нулю");
+                    return;
+                }
                 f2 = Convert.ToSingle(nud_CalPulse_U.Value);
                 ftmp = ftmp / f2;
                 mConv.FloatToMBRegs_Ref(fref / ftmp, ref wBuf[n++], ref wBuf[n++]);
@@ -832,6 +842,11 @@ namespace Pulse_US_v_1_0
                 float ftmp, fref, f2;
                 fref = Convert.ToSingle(nud_SkewRef.Value);
                 ftmp = Convert.ToSingle(lbl_Value_UAB_1.Text);
+                if (ftmp == 0)
+                {
+                    MessageBox.Show("Измеренное значение равно нулю");
+                    return;
+                }
                 f2 = Convert.ToSingle(nud_CalSlopeSkew.Value);
                 ftmp = ftmp / f2;
                 mConv.FloatToMBRegs_Ref(fref / ftmp, ref wBuf[n++], ref wBuf[n++]);
@@ -907,7 +922,7 @@ namespace Pulse_US_v_1_0
 
         /// <summary>
         /// Writes one float as two registers at addr. Polling is paused for a second beforehand,
-        /// then always turned back on, even if it was off before.
+        /// then turned back on if it was on.
         /// </summary>
         private void WrCal_Flt(ushort addr, float fval)
         {
@@ -929,7 +944,7 @@ namespace Pulse_US_v_1_0
             }
             finally
             {
-                tmr_Polling.Enabled = true;
+                tmr_Polling.Enabled = tsb_Polling.Checked;
             }
         }
         #endregion
