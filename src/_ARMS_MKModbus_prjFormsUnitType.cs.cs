@@ -1,3 +1,0 @@
-namespace Pulse_US_v_1_0
-{
-}
