@@ -145,13 +145,11 @@ namespace Pulse_US_v_1_0
             // This is the Modbus CRC-16: start at 0xFFFF and process each byte low bit first with
             // the reflected polynomial 0xA001.
             ushort crc = 0xFFFF;
-            byte crcHi = 0xFF;
-            byte crcLo = 0xFF;
             // The last two bytes of the array are left out because they are the CRC slots. For an
             // 8-byte request the sum covers bytes 0..5.
             for (int i = 0; i < message.Length - 2; ++i)
             {
-                crc ^= (ushort)(message[i]);
+                crc ^= message[i];
                 for (int j = 0; j < 8; j++)
                 {
                     ushort shift = (ushort)(crc & 1);
@@ -164,8 +162,8 @@ namespace Pulse_US_v_1_0
             }
             // The CRC goes on the wire low byte first, so CRC[0] holds the low byte and CRC[1] the
             // high byte.
-            CRC[1] = crcHi = (byte)((crc >> 8) & 0xFF);
-            CRC[0] = crcLo = (byte)(crc & 0xFF);
+            CRC[1] = (byte)((crc >> 8) & 0xFF);
+            CRC[0] = (byte)(crc & 0xFF);
         }
         
         /// <summary>
