@@ -59,41 +59,33 @@ namespace Pulse_US_v_1_0
 
 		public string DecAsFloatHexString(decimal decVal)
 		{
-			byte[] flb;
-			string strHexAsFloat;
-			flb = BitConverter.GetBytes(Convert.ToSingle(decVal));
+			byte[] flb = BitConverter.GetBytes(Convert.ToSingle(decVal));
 			// The highest byte comes first, so 1.0 gives "0x3F800000".
-			strHexAsFloat = "0x" + flb[3].ToString("X2") + flb[2].ToString("X2") +
-			                flb[1].ToString("X2") + flb[0].ToString("X2");
-			return strHexAsFloat;
+			return "0x" + flb[3].ToString("X2") + flb[2].ToString("X2") +
+			       flb[1].ToString("X2") + flb[0].ToString("X2");
 		}
 
 		public string UInt64ToHexString(ulong ui64_temp)
 		{
 			byte[] flb = BitConverter.GetBytes(ui64_temp);
-			string strHexAsFloat = "0x" + flb[7].ToString("X2") + flb[6].ToString("X2") +
-			                       flb[5].ToString("X2") + flb[4].ToString("X2") + flb[3].ToString("X2") + flb[2].ToString("X2") +
-			                       flb[1].ToString("X2") + flb[0].ToString("X2");
-			return strHexAsFloat;
+			return "0x" + flb[7].ToString("X2") + flb[6].ToString("X2") +
+			       flb[5].ToString("X2") + flb[4].ToString("X2") + flb[3].ToString("X2") + flb[2].ToString("X2") +
+			       flb[1].ToString("X2") + flb[0].ToString("X2");
 		}
 
 		public string DoubleToHexString(double dbl_temp)
 		{
 			byte[] flb = BitConverter.GetBytes(dbl_temp);
-			string strHexAsFloat = "0x" + flb[7].ToString("X2") + flb[6].ToString("X2") +
-			                       flb[5].ToString("X2") + flb[4].ToString("X2") + flb[3].ToString("X2") + flb[2].ToString("X2") +
-			                       flb[1].ToString("X2") + flb[0].ToString("X2");
-			return strHexAsFloat;
+			return "0x" + flb[7].ToString("X2") + flb[6].ToString("X2") +
+			       flb[5].ToString("X2") + flb[4].ToString("X2") + flb[3].ToString("X2") + flb[2].ToString("X2") +
+			       flb[1].ToString("X2") + flb[0].ToString("X2");
 		}
 
 		public string DecAsU16HexString(decimal decVal)
 		{
-			byte[] flb_u16;
-			string strHexAsFloat;
 			// Convert.ToUInt16 rounds to the nearest integer and throws outside 0 to 65535.
-			flb_u16 = BitConverter.GetBytes(Convert.ToUInt16(decVal));
-			strHexAsFloat = "0x" + flb_u16[1].ToString("X2") + flb_u16[0].ToString("X2");
-			return strHexAsFloat;
+			byte[] flb_u16 = BitConverter.GetBytes(Convert.ToUInt16(decVal));
+			return "0x" + flb_u16[1].ToString("X2") + flb_u16[0].ToString("X2");
 		}
 
 		/// <summary>Преобразование четырех значений типа ushort (Modbus) в тип данных double</summary>
@@ -106,7 +98,7 @@ namespace Pulse_US_v_1_0
 		{   // Возвращает double из четырех регистров типа ushort полученых в ходе чтения регистров MB
 			// This is the same packing as MBRegsToUInt64, reinterpreted as the bits of an IEEE
 			// double.
-			return BitConverter.ToDouble(BitConverter.GetBytes((((((ulong)r3 << 0x10) + (ulong)r2) << 0x10) + (ulong)r1) << 0x10 | (ulong)r0), 0);
+			return BitConverter.ToDouble(BitConverter.GetBytes((((((ulong)r3 << 0x10) + r2) << 0x10) + r1) << 0x10 | r0), 0);
 		}
 
 		/// <summary>Преобразование четырех значений типа ushort (Modbus) в тип данных ulong</summary>
@@ -119,7 +111,7 @@ namespace Pulse_US_v_1_0
 		{   // Возвращает 64-битный ulong из четырех регистров типа ushort полученных в ходе чтения регистров MB
 			// The registers are packed as r3:r2:r1:r0, high to low. For example, r3=0x0001 and the
 			// rest 0 give 0x0001000000000000.
-			return ((((ulong)r3 << 0x10) + (ulong)r2) << 0x10) + (ulong)r1 << 0x10 | (ulong)r0;
+			return ((((ulong)r3 << 0x10) + r2) << 0x10) + r1 << 0x10 | r0;
 		}
 
 		/// <summary>Преобразование двух значений типа ushort (Modbus) в тип данных float</summary>
@@ -129,7 +121,7 @@ namespace Pulse_US_v_1_0
 		public float MBRegsToFloat(ushort r0, ushort r1)
 		{   // Возвращает 32-битный float (с плавающей десятичной точкой) из двух регистров типа ushort полученных в ходе чтения регистров MB
 			// r1 is the high word. For example, r1=0x3F80 and r0=0x0000 give 1.0f.
-			return BitConverter.ToSingle(BitConverter.GetBytes((uint)r1 << 0x10 | (uint)r0), 0);
+			return BitConverter.ToSingle(BitConverter.GetBytes((uint)r1 << 0x10 | r0), 0);
 		}
 
 		/// <summary> Преобразование значения типа float в пару значений типа ushort для записи в MB</summary>
