@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using Pulse_US_v_1_0;
 
 namespace Pulse_US_v_1_0
 {
@@ -268,7 +267,7 @@ namespace Pulse_US_v_1_0
                 // reopened, since the device now answers with the new settings. The baud change
                 // already went to gVars when the combo changed.
                 gAddrMB = Convert.ToByte(nud_MBAddr.Value);
-                gVars.gFormatCOM = Convert.ToInt32(cbbx_COMFormat.SelectedIndex);
+                gVars.gFormatCOM = cbbx_COMFormat.SelectedIndex;
                 ConnDevice();
             }
             catch
@@ -424,8 +423,7 @@ namespace Pulse_US_v_1_0
             lbl_ActualValue_U.Text = ftmp.ToString(strFormat);
             lbl_PulseValue_U.Text = mConv.MBRegsToFloat(IRegs[2], IRegs[3]).ToString(strFormat);
             lbl_PulsePercent_U.Text = mConv.MBRegsToFloat(IRegs[4], IRegs[5]).ToString("F3");
-            ftmp = mConv.MBRegsToFloat(IRegs[6], IRegs[7]);
-            lbl_Value_Skew.Text = ftmp.ToString(strFormat);
+            lbl_Value_Skew.Text = mConv.MBRegsToFloat(IRegs[6], IRegs[7]).ToString(strFormat);
             lbl_Value_UAB_1.Text= mConv.MBRegsToFloat(IRegs[8], IRegs[9]).ToString(strFormat);
             lbl_Value_UAB_2.Text = mConv.MBRegsToFloat(IRegs[10], IRegs[11]).ToString(strFormat);
 
@@ -656,11 +654,9 @@ namespace Pulse_US_v_1_0
         private void SaveFile(string StrToSave)
         {
             SaveFileDialog sf = new SaveFileDialog();
-            string fileName = "";
-
             // The current date and time go into the default name; colons are replaced because they
             // are not allowed in Windows file names.
-            fileName = "Пульс-НС (" + Convert.ToString(DateTime.Now);
+            string fileName = "Пульс-НС (" + Convert.ToString(DateTime.Now);
             fileName = fileName.Replace(':', '-');
             fileName += ")";
 
@@ -928,9 +924,7 @@ namespace Pulse_US_v_1_0
         {
             try
             {
-                ushort[] wBuf = new ushort[2];
-
-                wBuf = mConv.FloatToMBRegs(fval);
+                ushort[] wBuf = mConv.FloatToMBRegs(fval);
                 tmr_Polling.Enabled = false;
                 tmr_Polling.Stop();
                 System.Threading.Thread.Sleep(1000);
