@@ -23,9 +23,9 @@ namespace Pulse_US_v_1_0
         mConverters mConv = new mConverters();
 
         internal const ushort CALIBR_OFFSET_U = 1;
-        internal const ushort CALIBR_SALOPE_U = 2;
+        internal const ushort CALIBR_SLOPE_U = 2;
         internal const ushort CALIBR_PULSE_U = 3;
-        internal const ushort CALIBR_SALOPE_AB1 = 4;
+        internal const ushort CALIBR_SLOPE_AB1 = 4;
         internal const ushort CMD_REG = 335;
 
         internal const byte TAG_CMD = 0x55;
@@ -959,21 +959,21 @@ namespace Pulse_US_v_1_0
         private void rbtn_InWork_CheckedChanged(object sender, EventArgs e)
         {
             if (rbtn_InWork.Checked)
-                WrCal_1Reg(335, 100);
+                WrCal_1Reg(CMD_REG, 100);
         }
 
         // Вкл/выкл реле для проверки
         private void rbtn_On_CheckedChanged(object sender, EventArgs e)
         {
             if (rbtn_On.Checked)
-                WrCal_1Reg(335, 101);
+                WrCal_1Reg(CMD_REG, 101);
         }
 
         // Вкл/выкл реле для проверки
         private void rbtn_Off_CheckedChanged(object sender, EventArgs e)
         {
             if (rbtn_Off.Checked)
-                WrCal_1Reg(335, 102);
+                WrCal_1Reg(CMD_REG, 102);
         }
 
         //Запись 1фиксированного регистра общего назначения 16-ми разрядного
