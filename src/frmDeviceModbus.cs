@@ -158,7 +158,7 @@ namespace Pulse_US_v_1_0
                 n++;
                 n++;
                 // Each float spans two registers; C# evaluates arguments left to right, so the
-                // first n++ is the lower register of the pair. Eleven pairs here cover [6..27].
+                // first n++ is the lower register of the pair. Thirteen pairs here cover [6..31].
                 nud_Min_U_On.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
                 nud_Min_U_Off.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
                 nud_Max_U_On.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
@@ -178,8 +178,8 @@ namespace Pulse_US_v_1_0
                     lbl_HandReset.Visible = true;
                 else
                     lbl_HandReset.Visible = false;
-                // [28] is a plain 16-bit value, not a float; [29..31] are skipped, so the
-                // calibration floats start at [32].
+                // [32] is a plain 16-bit value, not a float; [33..35] are skipped, so the
+                // calibration floats start at [36], register 336.
                 nud_TimePulseMeas.Value = Convert.ToDecimal(wValues[n++]);
                 n++;
                 n++;
@@ -187,8 +187,8 @@ namespace Pulse_US_v_1_0
                 nud_CalOffsetValue_U.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
                 nud_CalSlopeValue_U.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
                 nud_CalPulse_U.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
-                // [38..39] are skipped; the float at [40..41] is read into nud_CalSlopeSkew, which
-                // matches register 340 in device address terms.
+                // [42..43] are skipped; the float at [44..45] is read into nud_CalSlopeSkew, which
+                // matches register 344 in device address terms.
                 n++;
                 n++;
                 nud_CalSlopeSkew.Value = Convert.ToDecimal(mConv.MBRegsToFloat(wValues[n++], wValues[n++]));
@@ -219,7 +219,7 @@ namespace Pulse_US_v_1_0
             try
             {
                 // Must mirror GetHolding's layout exactly, or every later field lands in the wrong
-                // register. Reserved slots are written as zero here, but [38..39] are only
+                // register. Reserved slots are written as zero here, but [42..43] are only
                 // skipped, so they stay zero from the new array.
                 wValues[n++] = Convert.ToUInt16(nud_MBAddr.Value);
                 wValues[n++] = Convert.ToUInt16(cbbx_COMBaudRate.SelectedIndex);
